@@ -1,0 +1,7 @@
+namespace OpenViewer.Framework
+{
+    public interface IPlugin
+    {
+        string Name { get; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace OpenViewer.Framework
+{
+    public class PrimitiveBaseShape
+    {
+    }
+}
