@@ -1,6 +1,6 @@
 using System;
 using OpenViewer.Framework;
-using Math3D;
+using System.Numerics;
 
 namespace OpenViewer.Protocol
 {
